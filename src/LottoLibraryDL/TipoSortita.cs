@@ -1,0 +1,8 @@
+namespace LottoLibraryDL
+{
+    public enum TipoSortita
+    {
+        Ambata,
+        Ambo
+    }
+}
