@@ -1058,6 +1058,7 @@ namespace LaDistanzaGeniale
             this.Controls.Add(this.statusStripStatusMain);
             this.Controls.Add(this.groupBox1);
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
+            this.KeyPreview = true;
             this.MaximizeBox = false;
             this.Name = "FormDistanzaSpiaRuote";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;

@@ -385,9 +385,8 @@ namespace LaDistanzaGeniale
             Dictionary<string, List<Sortita>> valori = new Dictionary<string, List<Sortita>>();
             foreach (Sortita sortita in _statisticaMetodo.usciteNumerospia)
             {
-                // This window is not clipped at idxEnd, unlike the one in Elabora. Draws past the
-                // range are used when present, and a null draw is skipped.
-                for (int i = sortita.IdxEstrazione + 1; i <= sortita.IdxEstrazione + _statisticaMetodo.numColpi; i++)
+                // The window is clipped at idxEnd, as in Elabora, and a null draw is skipped.
+                for (int i = sortita.IdxEstrazione + 1; i <= Math.Min(sortita.IdxEstrazione + _statisticaMetodo.numColpi, _statisticaMetodo.idxEnd); i++)
                 {
                     try
                     {
@@ -887,13 +886,13 @@ namespace LaDistanzaGeniale
             finally
             {
                 // If no distance gave a positive case, distanzaBest stays 0. The control then
-                // keeps its value, since it cannot go below 1, while Elabora still runs with 0.
+                // keeps its value, since it cannot go below 1.
                 if (distanzaBest >= numericUpDownDistanzaSpia.Minimum)
                     numericUpDownDistanzaSpia.Value = distanzaBest;
                 // The run is repeated with the chosen distance so that the grids and labels show
                 // its results instead of those of the last distance tried. Because this is in
                 // finally, it also runs after an error.
-                Elabora(distanzaBest);
+                Elabora((int)numericUpDownDistanzaSpia.Value);
                 this.Enabled = true;
                 Cursor.Current = Cursors.Default;
                 MessageBox.Show("La migliora distanza spia per i parametri impostati è: " + distanzaBest.ToString(), "Esito calcolo", MessageBoxButtons.OK);
