@@ -15,8 +15,6 @@ namespace LaDistanzaGeniale
         static void Main(string[] args)
         {
             Statiche.archivio = new Archivio(args.Length > 0 ? args[0] : Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ArchivioEsempio.txt"));
-            Application.EnableVisualStyles();
-            Application.SetCompatibleTextRenderingDefault(false);
             Application.Run(new FormDistanzaSpiaRuote());
         }
     }
