@@ -661,7 +661,7 @@ namespace LaDistanzaGeniale
                     }
                 }
                 else if (usciteNumeroSpia.IdxEstrazione + _statisticaMetodo.numColpi > _statisticaMetodo.idxEnd)
-                    _statisticaMetodo.previsioneInCorso = 1;
+                    _statisticaMetodo.previsioneInCorso++;
 
                 // The column contents follow the selected play type: ambata, ambi and lunghetta
                 // for index 0, and ambi, terni and lunghetta otherwise. The headers are switched

@@ -87,6 +87,11 @@ namespace LaDistanzaGeniale.Tests
 
             Assert.Equal(new[] { "4", "3", "0", "3", "4", "2", "1", "1" }, new[] { "labelUsciteAmbate", "labelUsciteAmbi", "labelUsciteTerni", "labelUsciteAmbiLung",
                 "labelCasiGiocabili", "labelCasiPositivi", "labelCasiNegativi", "labelCasiInGioco" }.Select(form.Testo));
+
+            // With 7 colpi the cases that are not positive, 8 and 13, both run past draw 14: each is open.
+            form.Campo<NumericUpDown>("numericUpDownColpi").Value = 7;
+            form.Elabora();
+            Assert.Equal(new[] { "2", "0", "2" }, new[] { "labelCasiPositivi", "labelCasiNegativi", "labelCasiInGioco" }.Select(form.Testo));
         }
 
         [Fact]
