@@ -782,7 +782,7 @@ namespace LaDistanzaGeniale
                 _statisticaMetodo.abbinamentiGiocata.TryGetValue(coppia.Key, out abbinamenti);
                 string sAbb = "";
                 foreach(Abbinamento a in abbinamenti)
-                    sAbb+= a.abbinamento.Key;
+                    sAbb+= (sAbb == "" ? "" : " - ") + a.abbinamento.Key;
                 ambate += coppia.Key + " (" + sAbb + ") - "; 
             }
 

@@ -116,6 +116,7 @@ namespace LaDistanzaGeniale.Tests
         public void EsportaComePdf_ScriveIlReport()
         {
             FormDistanzaSpiaRuote form = Form(Base);
+            form.Campo<NumericUpDown>("numericUpDownAbbinamenti").Value = 2;
             form.Elabora();
             string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".pdf");
             form.Esegui("Esporta", file);
@@ -125,7 +126,7 @@ namespace LaDistanzaGeniale.Tests
             pdftotext.WaitForExit();
             File.Delete(file);
 
-            foreach (string riga in new[] { "Distanza spia da ricercare: 45", "lunedì - martedì", "Ruote di gioco: BA", "Ambate capogioco (abbinamenti): 30 (40)",
+            foreach (string riga in new[] { "Distanza spia da ricercare: 45", "lunedì - martedì", "Ruote di gioco: BA", "Ambate capogioco (abbinamenti): 30 (40 - 50)",
                 "Casi positivi: 2", "Casi in gioco: 1", Aiuto.Data(13).ToShortDateString(), "Ambo: 30-40 BA", "unlicensed evaluation copy" })
                 Assert.Contains(riga, testo);
         }
