@@ -876,6 +876,15 @@ namespace LaDistanzaGeniale
                         distanzaBest = i;
                     }
                 }
+                // If no distance gave a positive case, distanzaBest stays 0. The control then
+                // keeps its value, since it cannot go below 1.
+                if (distanzaBest >= numericUpDownDistanzaSpia.Minimum)
+                    numericUpDownDistanzaSpia.Value = distanzaBest;
+                // The run is repeated with the chosen distance so that the grids and labels show
+                // its results instead of those of the last distance tried. It is inside try, so
+                // an error in it is shown by the catch below, and after an error in the loop it
+                // does not run.
+                Elabora((int)numericUpDownDistanzaSpia.Value);
             }
             catch (Exception ex)
             {
@@ -885,14 +894,6 @@ namespace LaDistanzaGeniale
             }
             finally
             {
-                // If no distance gave a positive case, distanzaBest stays 0. The control then
-                // keeps its value, since it cannot go below 1.
-                if (distanzaBest >= numericUpDownDistanzaSpia.Minimum)
-                    numericUpDownDistanzaSpia.Value = distanzaBest;
-                // The run is repeated with the chosen distance so that the grids and labels show
-                // its results instead of those of the last distance tried. Because this is in
-                // finally, it also runs after an error.
-                Elabora((int)numericUpDownDistanzaSpia.Value);
                 this.Enabled = true;
                 Cursor.Current = Cursors.Default;
                 MessageBox.Show("La migliora distanza spia per i parametri impostati è: " + distanzaBest.ToString(), "Esito calcolo", MessageBoxButtons.OK);
