@@ -185,7 +185,7 @@ namespace LaDistanzaGeniale
             this.labelAmbateCapogioco.AutoSize = true;
             this.labelAmbateCapogioco.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.labelAmbateCapogioco.ForeColor = System.Drawing.Color.Blue;
-            this.labelAmbateCapogioco.Location = new System.Drawing.Point(-16, 348);
+            this.labelAmbateCapogioco.Location = new System.Drawing.Point(71, 384);
             this.labelAmbateCapogioco.Name = "labelAmbateCapogioco";
             this.labelAmbateCapogioco.Size = new System.Drawing.Size(13, 13);
             this.labelAmbateCapogioco.TabIndex = 76;
