@@ -124,6 +124,7 @@ namespace LaDistanzaGeniale
             // 
             // buttonExport
             // 
+            this.buttonExport.Enabled = false;
             this.buttonExport.Location = new System.Drawing.Point(265, 619);
             this.buttonExport.Name = "buttonExport";
             this.buttonExport.Size = new System.Drawing.Size(150, 32);

@@ -370,6 +370,8 @@ namespace LaDistanzaGeniale
 
             VisualizzaAmbate();
             Statistiche();
+            // Esporta reads this run's results, so it is enabled only once a run has them.
+            buttonExport.Enabled = true;
         }
 
 

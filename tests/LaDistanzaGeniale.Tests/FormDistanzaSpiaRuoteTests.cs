@@ -117,7 +117,10 @@ namespace LaDistanzaGeniale.Tests
         {
             FormDistanzaSpiaRuote form = Form(Base);
             form.Campo<NumericUpDown>("numericUpDownAbbinamenti").Value = 2;
+            // Before any Elabora there is nothing to export.
+            Assert.False(form.Campo<Button>("buttonExport").Enabled);
             form.Elabora();
+            Assert.True(form.Campo<Button>("buttonExport").Enabled);
             string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".pdf");
             form.Esegui("Esporta", file);
 
