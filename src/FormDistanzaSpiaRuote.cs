@@ -264,9 +264,6 @@ namespace LaDistanzaGeniale
             // Counts distinct dates, so two spy draws sharing a date count as one playable case.
             _statisticaMetodo.previsioniGiocabili = dateCasi.Count;
 
-            int idxIni = Int32.MaxValue;
-            int idxFin = int.MinValue;
-
             foreach (Sortita sortita in _statisticaMetodo.usciteNumerospia)
             {
                 // The window is the numColpi draws after the spy draw, clipped at idxEnd. For
@@ -274,12 +271,6 @@ namespace LaDistanzaGeniale
                 // and 102.
                 for (int i = sortita.IdxEstrazione + 1; i <= Math.Min(sortita.IdxEstrazione + _statisticaMetodo.numColpi, _statisticaMetodo.idxEnd); i++)
                 {
-                    if (i < idxIni)
-                        idxIni = i;
-
-                    if (i > idxFin)
-                        idxFin = i;
-
                     foreach (Ruota ruota in _statisticaMetodo.ruoteGioco)
                     {
                         EstrazioneRuota esitoRuota = Statiche.archivio.GetEstrazioneDelSullaRuotaDi(i, ruota.Indice);
@@ -343,10 +334,8 @@ namespace LaDistanzaGeniale
             //determino per ogni ambata i migliori abbinamenti
             foreach(KeyValuePair<string, EsitoNumero> coppia in _statisticaMetodo.giocate)
             {
-                Engine engine = new Engine(Statiche.archivio);
                 List<KeyValuePair<string, List<Sortita>>> abbinamentiOrdinati = CalcolaAbbinamenti(new Numeri(coppia.Key), _statisticaMetodo.ruoteGioco);
 
-                Numeri numeri = new Numeri();
                 List<Abbinamento> abbinamenti = new List<Abbinamento>();
 
                 // Takes up to numericUpDownAbbinamenti companions. The list is shorter when fewer
@@ -382,8 +371,6 @@ namespace LaDistanzaGeniale
         /// </summary>
         public List<KeyValuePair<string, List<Sortita>>> CalcolaAbbinamenti(Numeri numeri, List<Ruota> ruote)
         {
-            Numeri sinistrati = new Numeri();
-
             Dictionary<string, List<Sortita>> valori = new Dictionary<string, List<Sortita>>();
             foreach (Sortita sortita in _statisticaMetodo.usciteNumerospia)
             {
@@ -455,9 +442,6 @@ namespace LaDistanzaGeniale
 
         private void VisualizzaAmbate()
         {
-            int idxStart = this.uC_SelezionaEstrazioneDal.IdxEstrazione;
-            int idxEnd = this.uC_SelezionaEstrazioneAl.IdxEstrazione;
-
             int numeroVisualizzazioni = 0;
 
             listViewAmbateCapogioco.Items.Clear();

@@ -1,9 +1,0 @@
-namespace LottoLibraryDL
-{
-    public class Engine
-    {
-        public Engine(Archivio archivio)
-        {
-        }
-    }
-}
