@@ -340,7 +340,7 @@ namespace LaDistanzaGeniale
 
                 // Takes up to numericUpDownAbbinamenti companions. The list is shorter when fewer
                 // numbers were found, and empty if none.
-                for (int i = 0; i < (int)numericUpDownAbbinamenti.Value && i < abbinamentiOrdinati.Count; i++)
+                for (int i = 0; i < numericUpDownAbbinamenti.Value && i < abbinamentiOrdinati.Count; i++)
                 {
                     KeyValuePair<string, List<Sortita>> coppiaAbbinamento = abbinamentiOrdinati[i];
 
@@ -456,7 +456,7 @@ namespace LaDistanzaGeniale
                 foreach (Abbinamento abbinamento in abbinamenti)
                 {
                     ListViewItem lvi = new ListViewItem();
-                    lvi.Text = key.ToString();
+                    lvi.Text = key;
                     lvi.SubItems.Add(abbinamento.abbinamento.Key);
                     lvi.SubItems.Add(abbinamento.sortite.Count.ToString());
 
@@ -467,7 +467,7 @@ namespace LaDistanzaGeniale
 
                 // Stops after numericUpDownAmbate giocate. Each giocata adds one row per
                 // companion, and a giocata with no companions adds none.
-                if (numeroVisualizzazioni == (int)numericUpDownAmbate.Value)
+                if (numeroVisualizzazioni == numericUpDownAmbate.Value)
                 {
                     break;
                 }
@@ -512,7 +512,7 @@ namespace LaDistanzaGeniale
                         {
                             // The trailing "nC" is the number of draws between the spy and the
                             // outcome.
-                            sEsitoAmbata += esitoGiocate.Key.ToString() + " " + Consts.DictRuote[s.IdxRuota].DescrizioneCorta + "  " + s.Data.ToShortDateString() + "  " + (s.IdxEstrazione - usciteNumeroSpia.IdxEstrazione).ToString() + "C" + Environment.NewLine;
+                            sEsitoAmbata += esitoGiocate.Key + " " + Consts.DictRuote[s.IdxRuota].DescrizioneCorta + "  " + s.Data.ToShortDateString() + "  " + (s.IdxEstrazione - usciteNumeroSpia.IdxEstrazione).ToString() + "C" + Environment.NewLine;
                             ListViewItem lvi = new ListViewItem();
                             lvi.Text = usciteNumeroSpia.Data.ToShortDateString();
                             lvi.SubItems.Add(Consts.DictRuote[usciteNumeroSpia.IdxRuota].DescrizioneCorta);
@@ -521,7 +521,7 @@ namespace LaDistanzaGeniale
 
                             if (esitoSortita != null)
                             {
-                                lvi.SubItems.Add(String.Format("{0} {1}  {2}  {3}C", numeroGiocato.ToString(), Consts.DictRuote[esitoSortita.IdxRuota].DescrizioneCorta, esitoSortita.Data.ToShortDateString(), (esitoSortita.IdxEstrazione - usciteNumeroSpia.IdxEstrazione).ToString()));
+                                lvi.SubItems.Add(String.Format("{0} {1}  {2}  {3}C", numeroGiocato, Consts.DictRuote[esitoSortita.IdxRuota].DescrizioneCorta, esitoSortita.Data.ToShortDateString(), (esitoSortita.IdxEstrazione - usciteNumeroSpia.IdxEstrazione).ToString()));
 
                                 
                                 // This counts hits, not cases. One spy case with the same number
@@ -547,7 +547,7 @@ namespace LaDistanzaGeniale
                             for (int i = 0; i <= 4; i++)
                             {
                                 foreach(int numeroGioco in new Numeri(esitoGiocate.Key).Elementi)
-                                    if (s.Numeri.Elementi[i].ToString().Equals(numeroGioco.ToString()))
+                                    if (s.Numeri.Elementi[i] == numeroGioco)
                                         posizioni.posizioni[i]++;
                             }
                         }
@@ -587,7 +587,7 @@ namespace LaDistanzaGeniale
                         Engine20.EsitoValutazionePrevisione esitoPrev = engine.ValutaPrevisione(usciteNumeroSpia.IdxEstrazione, (int)numericUpDownColpi.Value, numeriPrevisione, _statisticaMetodo.ruoteGioco, false, _statisticaMetodo.idxEnd, null, null);
                         foreach (Sortita sortitaEsito in esitoPrev.terni)
                         {
-                            sEsitoTerni += esitoGiocate.Key.ToString() + "-" + abbinamento.abbinamento.Key + " " + Consts.DictRuote[sortitaEsito.IdxRuota].DescrizioneCorta + "  " + sortitaEsito.Data.ToShortDateString() + "  " + (sortitaEsito.IdxEstrazione - usciteNumeroSpia.IdxEstrazione).ToString() + "C" + Environment.NewLine;
+                            sEsitoTerni += esitoGiocate.Key + "-" + abbinamento.abbinamento.Key + " " + Consts.DictRuote[sortitaEsito.IdxRuota].DescrizioneCorta + "  " + sortitaEsito.Data.ToShortDateString() + "  " + (sortitaEsito.IdxEstrazione - usciteNumeroSpia.IdxEstrazione).ToString() + "C" + Environment.NewLine;
                             _statisticaMetodo.terniUsciti++;
                             idxEnd = usciteNumeroSpia.IdxEstrazione;
                         }
@@ -688,7 +688,7 @@ namespace LaDistanzaGeniale
                 posizioniNumeri.TryGetValue(key, out p);
                 ListViewItem lvi = new ListViewItem();
 
-                lvi.Text = key.ToString();
+                lvi.Text = key;
                 lvi.SubItems.Add(p.posizioni[0].ToString());
                 lvi.SubItems.Add(p.posizioni[1].ToString());
                 lvi.SubItems.Add(p.posizioni[2].ToString());
@@ -712,7 +712,7 @@ namespace LaDistanzaGeniale
             // Negative cases are those that are neither positive nor still open. For example, 10
             // playable, 6 positive and 1 open give 3.
             labelCasiNegativi.Text = (_statisticaMetodo.previsioniGiocabili - _statisticaMetodo.casiVincenti.Count - _statisticaMetodo.previsioneInCorso).ToString();
-            labelCasiInGioco.Text = (_statisticaMetodo.previsioneInCorso).ToString();
+            labelCasiInGioco.Text = _statisticaMetodo.previsioneInCorso.ToString();
         }
 
 
