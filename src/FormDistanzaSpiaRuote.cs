@@ -490,10 +490,10 @@ namespace LaDistanzaGeniale
             listViewMiglioriPosizioni.BeginUpdate();
 
             //per ogni singola uscita
-            foreach (Sortita usciteNumeroSpia in _statisticaMetodo.usciteNumerospia)
+            foreach (Sortita uscitaNumeroSpia in _statisticaMetodo.usciteNumerospia)
             {
                 bool uscito = false;
-                int idxEnd = -1;
+                int idxCasoVincente = -1;
 
                 Sortita esitoSortita = null;
                 string sEsitoAmbata = "";
@@ -508,29 +508,29 @@ namespace LaDistanzaGeniale
                         // Outcomes are tied to a spy case by date, not by draw index. A giocata
                         // sortita belongs to this case when its DataRiferimento equals the spy
                         // draw date.
-                        if (s.DataRiferimento == usciteNumeroSpia.Data)
+                        if (s.DataRiferimento == uscitaNumeroSpia.Data)
                         {
                             // The trailing "nC" is the number of draws between the spy and the
                             // outcome.
-                            sEsitoAmbata += esitoGiocate.Key + " " + Consts.DictRuote[s.IdxRuota].DescrizioneCorta + "  " + s.Data.ToShortDateString() + "  " + (s.IdxEstrazione - usciteNumeroSpia.IdxEstrazione).ToString() + "C" + Environment.NewLine;
+                            sEsitoAmbata += esitoGiocate.Key + " " + Consts.DictRuote[s.IdxRuota].DescrizioneCorta + "  " + s.Data.ToShortDateString() + "  " + (s.IdxEstrazione - uscitaNumeroSpia.IdxEstrazione).ToString() + "C" + Environment.NewLine;
                             ListViewItem lvi = new ListViewItem();
-                            lvi.Text = usciteNumeroSpia.Data.ToShortDateString();
-                            lvi.SubItems.Add(Consts.DictRuote[usciteNumeroSpia.IdxRuota].DescrizioneCorta);
+                            lvi.Text = uscitaNumeroSpia.Data.ToShortDateString();
+                            lvi.SubItems.Add(Consts.DictRuote[uscitaNumeroSpia.IdxRuota].DescrizioneCorta);
                             esitoSortita = s;
                             string numeroGiocato = esitoGiocate.Key;
 
                             if (esitoSortita != null)
                             {
-                                lvi.SubItems.Add(String.Format("{0} {1}  {2}  {3}C", numeroGiocato, Consts.DictRuote[esitoSortita.IdxRuota].DescrizioneCorta, esitoSortita.Data.ToShortDateString(), (esitoSortita.IdxEstrazione - usciteNumeroSpia.IdxEstrazione).ToString()));
+                                lvi.SubItems.Add(String.Format("{0} {1}  {2}  {3}C", numeroGiocato, Consts.DictRuote[esitoSortita.IdxRuota].DescrizioneCorta, esitoSortita.Data.ToShortDateString(), (esitoSortita.IdxEstrazione - uscitaNumeroSpia.IdxEstrazione).ToString()));
 
                                 
                                 // This counts hits, not cases. One spy case with the same number
                                 // on three wheels adds three.
                                 _statisticaMetodo.ambateUscite++;
-                                // idxEnd is set to the spy draw index, not to the winning draw.
+                                // idxCasoVincente is the spy draw index, not the winning draw.
                                 // casiVincenti therefore holds spy draws, and each spy draw counts
                                 // as at most one positive case however many hits it had.
-                                idxEnd = usciteNumeroSpia.IdxEstrazione;
+                                idxCasoVincente = uscitaNumeroSpia.IdxEstrazione;
                                 uscito = true;
                             }
 
@@ -566,13 +566,13 @@ namespace LaDistanzaGeniale
                         numeriPrevisione.Elementi.AddRange(abbinamento.abbinamento.Elementi);
                         // Each companion is evaluated together with the giocata as one forecast
                         // over numColpi draws from the spy draw, limited by idxEnd.
-                        esito = engine.ValutaPrevisione(usciteNumeroSpia.IdxEstrazione, (int)numericUpDownColpi.Value, numeriPrevisione, _statisticaMetodo.ruoteGioco, false, _statisticaMetodo.idxEnd, null, null);
+                        esito = engine.ValutaPrevisione(uscitaNumeroSpia.IdxEstrazione, (int)numericUpDownColpi.Value, numeriPrevisione, _statisticaMetodo.ruoteGioco, false, _statisticaMetodo.idxEnd, null, null);
 
                         foreach (Sortita est in esito.ambi)
                         {
-                            sEsitoAmbi += est.Numeri.Key + " " + Consts.DictRuote[est.IdxRuota].DescrizioneCorta + "  " + est.Data.ToShortDateString() + "  " + (est.IdxEstrazione - usciteNumeroSpia.IdxEstrazione).ToString() + "C" + Environment.NewLine;
+                            sEsitoAmbi += est.Numeri.Key + " " + Consts.DictRuote[est.IdxRuota].DescrizioneCorta + "  " + est.Data.ToShortDateString() + "  " + (est.IdxEstrazione - uscitaNumeroSpia.IdxEstrazione).ToString() + "C" + Environment.NewLine;
                             _statisticaMetodo.ambiUsciti++;
-                            idxEnd = usciteNumeroSpia.IdxEstrazione;
+                            idxCasoVincente = uscitaNumeroSpia.IdxEstrazione;
                             uscito = true;
                         }
                     }
@@ -584,12 +584,12 @@ namespace LaDistanzaGeniale
                         numeriPrevisione.Elementi.AddRange(new Numeri(esitoGiocate.Key).Elementi);
                         numeriPrevisione.Elementi.AddRange(abbinamento.abbinamento.Elementi);
 
-                        Engine20.EsitoValutazionePrevisione esitoPrev = engine.ValutaPrevisione(usciteNumeroSpia.IdxEstrazione, (int)numericUpDownColpi.Value, numeriPrevisione, _statisticaMetodo.ruoteGioco, false, _statisticaMetodo.idxEnd, null, null);
+                        Engine20.EsitoValutazionePrevisione esitoPrev = engine.ValutaPrevisione(uscitaNumeroSpia.IdxEstrazione, (int)numericUpDownColpi.Value, numeriPrevisione, _statisticaMetodo.ruoteGioco, false, _statisticaMetodo.idxEnd, null, null);
                         foreach (Sortita sortitaEsito in esitoPrev.terni)
                         {
-                            sEsitoTerni += esitoGiocate.Key + "-" + abbinamento.abbinamento.Key + " " + Consts.DictRuote[sortitaEsito.IdxRuota].DescrizioneCorta + "  " + sortitaEsito.Data.ToShortDateString() + "  " + (sortitaEsito.IdxEstrazione - usciteNumeroSpia.IdxEstrazione).ToString() + "C" + Environment.NewLine;
+                            sEsitoTerni += esitoGiocate.Key + "-" + abbinamento.abbinamento.Key + " " + Consts.DictRuote[sortitaEsito.IdxRuota].DescrizioneCorta + "  " + sortitaEsito.Data.ToShortDateString() + "  " + (sortitaEsito.IdxEstrazione - uscitaNumeroSpia.IdxEstrazione).ToString() + "C" + Environment.NewLine;
                             _statisticaMetodo.terniUsciti++;
-                            idxEnd = usciteNumeroSpia.IdxEstrazione;
+                            idxCasoVincente = uscitaNumeroSpia.IdxEstrazione;
                         }
                     }
 
@@ -601,38 +601,38 @@ namespace LaDistanzaGeniale
                         numeriPrevisione1.Elementi.AddRange(abbinamento.abbinamento.Elementi);
                     }
 
-                    Engine20.EsitoValutazionePrevisione esitoPrev1 = engine.ValutaPrevisione(usciteNumeroSpia.IdxEstrazione, (int)numericUpDownColpi.Value, numeriPrevisione1, _statisticaMetodo.ruoteGioco, false, _statisticaMetodo.idxEnd, null, null);
+                    Engine20.EsitoValutazionePrevisione esitoPrev1 = engine.ValutaPrevisione(uscitaNumeroSpia.IdxEstrazione, (int)numericUpDownColpi.Value, numeriPrevisione1, _statisticaMetodo.ruoteGioco, false, _statisticaMetodo.idxEnd, null, null);
 
-                    foreach (Sortita i in esitoPrev1.ambi)
+                    foreach (Sortita sortitaEsito in esitoPrev1.ambi)
                     {
-                        sEsitoLunghetta += "Ambo: " + i.Numeri.Key + " " + Consts.DictRuote[i.IdxRuota].DescrizioneCorta + "  " + i.Data.ToShortDateString() + "  " + (i.IdxEstrazione - usciteNumeroSpia.IdxEstrazione).ToString() + "C" + Environment.NewLine;
+                        sEsitoLunghetta += "Ambo: " + sortitaEsito.Numeri.Key + " " + Consts.DictRuote[sortitaEsito.IdxRuota].DescrizioneCorta + "  " + sortitaEsito.Data.ToShortDateString() + "  " + (sortitaEsito.IdxEstrazione - uscitaNumeroSpia.IdxEstrazione).ToString() + "C" + Environment.NewLine;
                         _statisticaMetodo.ambiInLunghettaUsciti++;
-                        idxEnd = usciteNumeroSpia.IdxEstrazione;
+                        idxCasoVincente = uscitaNumeroSpia.IdxEstrazione;
                         uscito = true;
                     }
 
-                    foreach (Sortita i in esitoPrev1.terni)
+                    foreach (Sortita sortitaEsito in esitoPrev1.terni)
                     {
-                        sEsitoLunghetta += "Terno: " + i.Numeri.Key + " " + Consts.DictRuote[i.IdxRuota].DescrizioneCorta + "  " + i.Data.ToShortDateString() + "  " + (i.IdxEstrazione - usciteNumeroSpia.IdxEstrazione).ToString() + "C" + Environment.NewLine;
+                        sEsitoLunghetta += "Terno: " + sortitaEsito.Numeri.Key + " " + Consts.DictRuote[sortitaEsito.IdxRuota].DescrizioneCorta + "  " + sortitaEsito.Data.ToShortDateString() + "  " + (sortitaEsito.IdxEstrazione - uscitaNumeroSpia.IdxEstrazione).ToString() + "C" + Environment.NewLine;
                         _statisticaMetodo.terniInLunghettaUsciti++;
-                        idxEnd = usciteNumeroSpia.IdxEstrazione;
+                        idxCasoVincente = uscitaNumeroSpia.IdxEstrazione;
                         uscito = true;
                     }
 
-                    foreach (Sortita i in esitoPrev1.quaterne)
+                    foreach (Sortita sortitaEsito in esitoPrev1.quaterne)
                     {
-                        sEsitoLunghetta += "Quaterne: " + i.Numeri.Key + " " + Consts.DictRuote[i.IdxRuota].DescrizioneCorta + "  " + i.Data.ToShortDateString() + "  " + (i.IdxEstrazione - usciteNumeroSpia.IdxEstrazione).ToString() + "C" + Environment.NewLine;
+                        sEsitoLunghetta += "Quaterne: " + sortitaEsito.Numeri.Key + " " + Consts.DictRuote[sortitaEsito.IdxRuota].DescrizioneCorta + "  " + sortitaEsito.Data.ToShortDateString() + "  " + (sortitaEsito.IdxEstrazione - uscitaNumeroSpia.IdxEstrazione).ToString() + "C" + Environment.NewLine;
                         _statisticaMetodo.quaterneInLunghettaUsciti++;
-                        idxEnd = usciteNumeroSpia.IdxEstrazione;
+                        idxCasoVincente = uscitaNumeroSpia.IdxEstrazione;
                         uscito = true;
                     }
 
-                    foreach (Sortita i in esitoPrev1.cinquine)
+                    foreach (Sortita sortitaEsito in esitoPrev1.cinquine)
                     {
-                        sEsitoLunghetta += "Cinquine: " + i.Numeri.Key + " " + Consts.DictRuote[i.IdxRuota].DescrizioneCorta + "  " + i.Data.ToShortDateString() + "  " + (i.IdxEstrazione - usciteNumeroSpia.IdxEstrazione).ToString() + "C" + Environment.NewLine;
+                        sEsitoLunghetta += "Cinquine: " + sortitaEsito.Numeri.Key + " " + Consts.DictRuote[sortitaEsito.IdxRuota].DescrizioneCorta + "  " + sortitaEsito.Data.ToShortDateString() + "  " + (sortitaEsito.IdxEstrazione - uscitaNumeroSpia.IdxEstrazione).ToString() + "C" + Environment.NewLine;
                         _statisticaMetodo.cinquineInLunghettaUsciti++;
                         uscito = true;
-                        idxEnd = usciteNumeroSpia.IdxEstrazione;
+                        idxCasoVincente = uscitaNumeroSpia.IdxEstrazione;
                     }
                 }
                 
@@ -641,12 +641,12 @@ namespace LaDistanzaGeniale
 
                 if (uscito)
                 {
-                    if (!_statisticaMetodo.casiVincenti.Contains(idxEnd))
+                    if (!_statisticaMetodo.casiVincenti.Contains(idxCasoVincente))
                     {
-                        _statisticaMetodo.casiVincenti.Add(idxEnd);
+                        _statisticaMetodo.casiVincenti.Add(idxCasoVincente);
                     }
                 }
-                else if (usciteNumeroSpia.IdxEstrazione + _statisticaMetodo.numColpi > _statisticaMetodo.idxEnd)
+                else if (uscitaNumeroSpia.IdxEstrazione + _statisticaMetodo.numColpi > _statisticaMetodo.idxEnd)
                     _statisticaMetodo.previsioneInCorso++;
 
                 // The column contents follow the selected play type: ambata, ambi and lunghetta
@@ -656,10 +656,10 @@ namespace LaDistanzaGeniale
                 {
                     dataGridView1.Rows.Add
                     (
-                        usciteNumeroSpia.Data.ToShortDateString(),
+                        uscitaNumeroSpia.Data.ToShortDateString(),
                         String.Format("{0}-{1} ({2})",
-                        Consts.DictRuote[usciteNumeroSpia.IdxRuota].DescrizioneCorta,
-                        Consts.DictRuote[usciteNumeroSpia.IdxRuotaDue].DescrizioneCorta, usciteNumeroSpia.Numeri.Key),
+                        Consts.DictRuote[uscitaNumeroSpia.IdxRuota].DescrizioneCorta,
+                        Consts.DictRuote[uscitaNumeroSpia.IdxRuotaDue].DescrizioneCorta, uscitaNumeroSpia.Numeri.Key),
                         sEsitoAmbata,
                         sEsitoAmbi,
                         sEsitoLunghetta
@@ -669,10 +669,10 @@ namespace LaDistanzaGeniale
                 {
                     dataGridView1.Rows.Add
                     (
-                        usciteNumeroSpia.Data.ToShortDateString(),
+                        uscitaNumeroSpia.Data.ToShortDateString(),
                         String.Format("{0}-{1} ({2})",
-                        Consts.DictRuote[usciteNumeroSpia.IdxRuota].DescrizioneCorta,
-                        Consts.DictRuote[usciteNumeroSpia.IdxRuotaDue].DescrizioneCorta, usciteNumeroSpia.Numeri.Key),
+                        Consts.DictRuote[uscitaNumeroSpia.IdxRuota].DescrizioneCorta,
+                        Consts.DictRuote[uscitaNumeroSpia.IdxRuotaDue].DescrizioneCorta, uscitaNumeroSpia.Numeri.Key),
                         sEsitoAmbi,
                         sEsitoTerni,
                         sEsitoLunghetta
